@@ -20,7 +20,7 @@ public class MonoBehaviour
         {
             if (routine.Current is WaitForSeconds wait)
             {
-                Thread.Sleep((int)(wait.Seconds * 1000));
+                Thread.Sleep(System.TimeSpan.FromSeconds(wait.Seconds));
             }
         }
     }
